@@ -8,6 +8,7 @@ public partial class SM_RoundGameObjects : MonoBehaviour
 {
     public int roundTrigger = 0;
     public bool setGameObjects = false;
+    public GameObject[] gameObjects;
 
     // Start is called before the first frame update
     void Start()

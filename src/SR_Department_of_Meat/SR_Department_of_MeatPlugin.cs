@@ -13,6 +13,7 @@ namespace Taldatia.SR_Department_of_Meat
     [BepInDependency("com.dbd.sratlas", BepInDependency.DependencyFlags.HardDependency)]
     public partial class SR_Department_of_MeatPlugin : BepInEx.BaseUnityPlugin
     {
+        internal new BepInEx.Logging.ManualLogSource Logger;
         public SR_Department_of_MeatPlugin()
         {
 
