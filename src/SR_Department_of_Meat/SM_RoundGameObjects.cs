@@ -4,7 +4,7 @@ using localpcnerd.SurvivalMode;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public partial class SM_RoundGameObjects : MonoBehaviour
+public class SM_RoundGameObjects : MonoBehaviour
 {
     public int roundTrigger = 0;
     public bool setGameObjects = false;

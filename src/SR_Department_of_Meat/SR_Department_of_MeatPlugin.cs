@@ -11,7 +11,7 @@ namespace Taldatia.SR_Department_of_Meat
     [BepInDependency("com.rick.plugin.sodalite", BepInDependency.DependencyFlags.HardDependency)]
     [BepInDependency("localpcnerd.SurvivalMode", BepInDependency.DependencyFlags.HardDependency)]
     [BepInDependency("com.dbd.sratlas", BepInDependency.DependencyFlags.HardDependency)]
-    public partial class SR_Department_of_MeatPlugin : BepInEx.BaseUnityPlugin
+    public class SR_Department_of_MeatPlugin : BepInEx.BaseUnityPlugin
     {
         internal new BepInEx.Logging.ManualLogSource Logger;
         public SR_Department_of_MeatPlugin()
